@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Emgu.CV;
 using Emgu.CV.CvEnum;
 using Emgu.CV.Structure;
-using Emgu.Util;
 
 using Microsoft.Win32;
 using System.Security.AccessControl;
@@ -326,6 +325,230 @@ namespace FreeFunnyPhotoMaker
             }
         }
 
+        /// <summary>
+        /// Finds the Face and, unless only the face is wanted, draws the Animals thumbnails.
+        /// With manual 0 the face is detected in the photo, and isValid tells whether one was
+        /// found; an empty areaRect (a photo just opened) takes drawface's rectangle, so the
+        /// rectangle shown for marking by hand matches. With manual 1 the face is the region
+        /// the user marked. faceOnly 1 keeps the thumbnails shown.
+        /// </summary>
+        private void loadFaceFunAnimals(int manual, int faceOnly)
+        {
+            if (manual == 0)
+            {
+                if (areaRect.IsEmpty)
+                    areaRect = drawface(orignalImage);
+                Face = face(orignalImage);
+                isValid = Face != null;
+            }
+            else
+            {
+                Face = manface(orignalImage, areaRect);
+                isValid = true;
+            }
+
+            if (faceOnly == 0 && Face != null)
+                loadFaceFunAnimals();
+        }
+
+        private void loadFaceFunAnimals()
+        {
+            {
+                // The face goes where this slot's large composite puts it, scaled from the
+                // 480x360 composite to 120x80. A JPEG has no transparency, so the face is drawn
+                // on the template.
+                string path = "Images\\FaceFun\\Animals\\Monkey.jpg";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 30, 29);
+
+                Graphics g = Graphics.FromImage(grayScaleBP);
+                g.DrawImage(rzd, 62, 20);
+                ffpi1.Image = grayScaleBP;
+                ffl1.Text = path.Split('\\').Last().Split('.').First();
+                ffh1.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Animals\\Lion.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 18, 22);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 60, 22);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi2.Image = bmap;
+                ffl2.Text = path.Split('\\').Last().Split('.').First();
+                ffh2.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Animals\\Tiger.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 22, 18);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 32, 26);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi3.Image = bmap;
+                ffl3.Text = path.Split('\\').Last().Split('.').First();
+                ffh3.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                // The composite scales this template to 400x300 only, so the face is placed
+                // relative to the template rather than to the canvas.
+                string path = "Images\\FaceFun\\Animals\\Cat.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 30, 27);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 44, 32);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi4.Image = bmap;
+                ffl4.Text = path.Split('\\').Last().Split('.').First();
+                ffh4.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Animals\\Panda.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 17, 24);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 41, 24);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi5.Image = bmap;
+                ffl5.Text = path.Split('\\').Last().Split('.').First();
+                ffh5.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Animals\\Cat.jpg";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 6, 6);
+
+                Graphics g = Graphics.FromImage(grayScaleBP);
+                g.DrawImage(rzd, 18, 16);
+                ffpi6.Image = grayScaleBP;
+                ffl6.Text = path.Split('\\').Last().Split('.').First();
+                ffh6.Text = path;
+                Application.DoEvents();
+            }
+
+            ffpa5.Visible = true;
+            ffpa6.Visible = true;
+        }
+
+        private void loadFaceFunCartoon()
+        {
+            {
+                string path = "Images\\FaceFun\\Cartoon\\Cartoon1.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 22, 28);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 66, 19);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi1.Image = bmap;
+                ffl1.Text = path.Split('\\').Last().Split('.').First();
+                ffh1.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Cartoon\\Cartoon2.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 15, 11);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 34, 43);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi2.Image = bmap;
+                ffl2.Text = path.Split('\\').Last().Split('.').First();
+                ffh2.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Cartoon\\Cartoon3.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 29, 23);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 60, 27);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi3.Image = bmap;
+                ffl3.Text = path.Split('\\').Last().Split('.').First();
+                ffh3.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Cartoon\\Cartoon4.png";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 11, 8);
+
+                Bitmap bmap = new Bitmap(120, 80);
+                Graphics g = Graphics.FromImage(bmap);
+                g.DrawImage(rzd, 44, 19);
+                g.DrawImage(grayScaleBP, 0, 0);
+                ffpi4.Image = bmap;
+                ffl4.Text = path.Split('\\').Last().Split('.').First();
+                ffh4.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Cartoon\\Cartoon5.jpg";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 6, 6);
+
+                Graphics g = Graphics.FromImage(grayScaleBP);
+                g.DrawImage(rzd, 42, 18);
+                ffpi5.Image = grayScaleBP;
+                ffl5.Text = path.Split('\\').Last().Split('.').First();
+                ffh5.Text = path;
+                Application.DoEvents();
+            }
+
+            {
+                string path = "Images\\FaceFun\\Cartoon\\Cartoon6.jpg";
+                Image img = Image.FromFile(path);
+                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Image rzd = reSize(Face, 6, 6);
+
+                Graphics g = Graphics.FromImage(grayScaleBP);
+                g.DrawImage(rzd, 65, 38);
+                ffpi6.Image = grayScaleBP;
+                ffl6.Text = path.Split('\\').Last().Split('.').First();
+                ffh6.Text = path;
+                Application.DoEvents();
+            }
+        }
+
         //////////////////////// EVENTS ///////////////////
 
         private void tabImages_SelectedIndexChanged(object sender, EventArgs e)
@@ -385,6 +608,32 @@ namespace FreeFunnyPhotoMaker
 
         // Face Fun Events ///////////////////////////////////
 
+        /// <summary>
+        /// fftextBox takes the chosen category, and its six thumbnails are drawn with the Face
+        /// held. The open handlers set the combo back to Animals before the new photo's face is
+        /// found, when no Face may be held yet; they draw the thumbnails themselves.
+        /// </summary>
+        private void ffcomboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            fftextBox.Text = ffcomboBox.SelectedItem.ToString();
+            if (Face == null)
+                return;
+
+            if (fftextBox.Text == "Animals")
+                loadFaceFunAnimals();
+            else if (fftextBox.Text == "Cartoon")
+                loadFaceFunCartoon();
+            else if (fftextBox.Text == "Games")
+                loadFaceFunGames();
+            else if (fftextBox.Text == "Movies")
+                loadFaceFunMovies();
+            else if (fftextBox.Text == "Celebrity")
+                loadFaceFunCelebrity();
+
+            ffpa5.Visible = true;
+            ffpa6.Visible = true;
+        }
+
         private void ffpi1_Click(object sender, EventArgs e)
         {
             // loadFaceFunAnimals(1, 1) runs when tab 0 is active or no Face exists yet. This
@@ -423,8 +672,9 @@ namespace FreeFunnyPhotoMaker
 
                 Bitmap bmap = new Bitmap(480, 360);
                 Graphics g = Graphics.FromImage(bmap);
-                g.DrawImage(rzd, 250, 90);
+                // Monkey.jpg has no transparency, so the face is drawn over it.
                 g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(rzd, 250, 90);
                 Img = bmap;
                 LoadImage(480, 360);
             }

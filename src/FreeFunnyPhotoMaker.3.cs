@@ -371,14 +371,14 @@ namespace FreeFunnyPhotoMaker
                 }
 
                 OpenPanel.Visible = false;
-            }
 
-            // These steps run even if the dialog was cancelled. orignalImage then still holds any
-            // earlier picture, or null if none was loaded yet.
-            areaRect = new Rectangle();
-            areaRect = drawface(orignalImage);
-            paint();
-            tabControl1.SelectedIndex = 1;
+                // The rectangle for marking the face by hand starts on the detected face. A
+                // cancelled dialog leaves everything as it was.
+                areaRect = new Rectangle();
+                areaRect = drawface(orignalImage);
+                paint();
+                tabControl1.SelectedIndex = 1;
+            }
         }
 
         /// <summary>
@@ -792,6 +792,135 @@ namespace FreeFunnyPhotoMaker
             apa3.BackColor = Color.White;
             apa6.BackColor = Color.White;
             apa5.BackColor = Color.White;
+        }
+
+        private void apa5_Click(object sender, EventArgs e)
+        {
+            Img = orignalImage;
+            if (atextBox.Text == "Colors")
+            {
+                mainPicture.Image = SetColorFilter("Pink", Img);
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Invert")
+            {
+                mainPicture.Image = SetInvert("5", Img);
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Contrast")
+            {
+                mainPicture.Image = SetContrast(-75, Img);
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Flips")
+            {
+                // Four tiles of the photo at half its size fill the whole photo.
+                Bitmap img = new Bitmap(Img.Width, Img.Height);
+                Graphics g = Graphics.FromImage(img);
+                Bitmap img1 = new Bitmap(Img, Img.Width / 2, Img.Height / 2);
+                g.DrawImage(img1, 0, 0);
+                g.DrawImage(img1, Img.Width / 2, 0);
+                g.DrawImage(img1, 0, Img.Height / 2);
+                g.DrawImage(img1, Img.Width / 2, Img.Height / 2);
+                mainPicture.Image = img;
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Mixed")
+            {
+                // The photo's left half as is, and its mirror inverted on the right.
+                Bitmap img = new Bitmap(Img.Width, Img.Height);
+                Graphics g = Graphics.FromImage(img);
+                Bitmap img1 = new Bitmap(Img, Img.Width / 2, Img.Height);
+                Bitmap img2 = RotateFlip(RotateFlipType.RotateNoneFlipX, img1);
+                g.DrawImage(img1, 0, 0);
+                g.DrawImage(SetInvert("6", img2), Img.Width / 2, 0);
+                mainPicture.Image = img;
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            apa5.BackColor = SystemColors.ActiveCaption;
+            apa1.BackColor = Color.White;
+            apa2.BackColor = Color.White;
+            apa3.BackColor = Color.White;
+            apa4.BackColor = Color.White;
+            apa6.BackColor = Color.White;
+        }
+
+        private void apa6_Click(object sender, EventArgs e)
+        {
+            Img = orignalImage;
+            if (atextBox.Text == "Colors")
+            {
+                mainPicture.Image = SetColorFilter("Skyblue", Img);
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Invert")
+            {
+                mainPicture.Image = SetInvert("1", Img);
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Contrast")
+            {
+                mainPicture.Image = SetContrast(-50, SetInvert("4", Img));
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Flips")
+            {
+                // Six tiles, three across and two down, fill the whole photo.
+                Bitmap img = new Bitmap(Img.Width, Img.Height);
+                Graphics g = Graphics.FromImage(img);
+                Bitmap img1 = new Bitmap(Img, Img.Width / 3, Img.Height / 2);
+                g.DrawImage(img1, 0, 0);
+                g.DrawImage(img1, Img.Width / 3, 0);
+                g.DrawImage(img1, Img.Width * 2 / 3, 0);
+                g.DrawImage(img1, 0, Img.Height / 2);
+                g.DrawImage(img1, Img.Width / 3, Img.Height / 2);
+                g.DrawImage(img1, Img.Width * 2 / 3, Img.Height / 2);
+                mainPicture.Image = img;
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            else if (atextBox.Text == "Mixed")
+            {
+                mainPicture.Image = SetContrast(50, SetColorFilter("Green", Img));
+                mainPicture.Width = Img.Width;
+                mainPicture.Height = Img.Height;
+            }
+            apa6.BackColor = SystemColors.ActiveCaption;
+            apa1.BackColor = Color.White;
+            apa2.BackColor = Color.White;
+            apa3.BackColor = Color.White;
+            apa4.BackColor = Color.White;
+            apa5.BackColor = Color.White;
+        }
+
+        /// <summary>
+        /// atextBox takes the chosen category and its loader draws the six previews.
+        /// tabImages_SelectedIndexChanged also calls this before the combo was ever used; atextBox
+        /// then keeps its start text, "Flips".
+        /// </summary>
+        private void acomboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (acomboBox.SelectedIndex >= 0)
+                atextBox.Text = acomboBox.SelectedItem.ToString();
+
+            if (atextBox.Text == "Flips")
+                loadflip();
+            else if (atextBox.Text == "Colors")
+                loadColors();
+            else if (atextBox.Text == "Invert")
+                loadInvert();
+            else if (atextBox.Text == "Mixed")
+                loadmixed();
+            else if (atextBox.Text == "Contrast")
+                loadContrast();
         }
     }
 }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Emgu.CV;
 using Emgu.CV.CvEnum;
 using Emgu.CV.Structure;
-using Emgu.CV.Util;
 
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
@@ -192,6 +191,10 @@ namespace FreeFunnyPhotoMaker
         public FreeFunnyPhotoMaker()
         {
             InitializeComponent();
+        }
+
+        private void FreeFunnyPhotoMaker_Load(object sender, EventArgs e)
+        {
         }
 
         /// <summary>
@@ -687,6 +690,118 @@ namespace FreeFunnyPhotoMaker
             savepictureBox.BackColor = SystemColors.Control;
         }
 
+        private void ZoomInpictureBox_MouseHover(object sender, EventArgs e)
+        {
+            ZoomInpanel.BackColor = SystemColors.ActiveCaption;
+            ZoomInpictureBox.BackColor = SystemColors.ActiveCaption;
+        }
+
+        private void ZoomInpictureBox_MouseLeave(object sender, EventArgs e)
+        {
+            ZoomInpanel.BackColor = SystemColors.Control;
+            ZoomInpictureBox.BackColor = SystemColors.Control;
+        }
+
+        private void ZoomOutlabel_MouseHover(object sender, EventArgs e)
+        {
+            ZoomOutpanel.BackColor = SystemColors.ActiveCaption;
+            ZoomOutpictureBox.BackColor = SystemColors.ActiveCaption;
+        }
+
+        private void ZoomOutlabel_MouseLeave(object sender, EventArgs e)
+        {
+            ZoomOutpanel.BackColor = SystemColors.Control;
+            ZoomOutpictureBox.BackColor = SystemColors.Control;
+        }
+
+        private void RLeftpi_MouseEnter(object sender, EventArgs e)
+        {
+            RLeftpanel.BackColor = SystemColors.ActiveCaption;
+            RLeftpi.BackColor = SystemColors.ActiveCaption;
+        }
+
+        private void RLeftpanel_MouseLeave(object sender, EventArgs e)
+        {
+            RLeftpanel.BackColor = SystemColors.Control;
+            RLeftpi.BackColor = SystemColors.Control;
+        }
+
+        private void RRightpi_MouseEnter(object sender, EventArgs e)
+        {
+            RRightpanel.BackColor = SystemColors.ActiveCaption;
+            RRightpi.BackColor = SystemColors.ActiveCaption;
+        }
+
+        private void RRightpi_MouseLeave(object sender, EventArgs e)
+        {
+            RRightpanel.BackColor = SystemColors.Control;
+            RRightpi.BackColor = SystemColors.Control;
+        }
+
+        /// <summary>
+        /// The shown result grows by 50 pixels in width, its height keeping the ratio. The shown
+        /// image is taken as Img first, since the Artistic handlers set only mainPicture.Image.
+        /// </summary>
+        private void ZoomInpictureBox_Click(object sender, EventArgs e)
+        {
+            if (mainPicture.Image != null)
+            {
+                Img = (Bitmap)mainPicture.Image;
+                LoadImage(Img.Width + 50, (Img.Width + 50) * Img.Height / Img.Width);
+            }
+        }
+
+        private void ZoomOutlabel_Click(object sender, EventArgs e)
+        {
+            // The result stops shrinking before a step would leave nothing of it.
+            if (mainPicture.Image != null && mainPicture.Image.Width > 50)
+            {
+                Img = (Bitmap)mainPicture.Image;
+                LoadImage(Img.Width - 50, (Img.Width - 50) * Img.Height / Img.Width);
+            }
+        }
+
+        private void RLeftlabel_Click(object sender, EventArgs e)
+        {
+            if (mainPicture.Image != null)
+            {
+                Img = RotateLeft(mainPicture.Image);
+                LoadImage(Img.Width, Img.Height);
+            }
+        }
+
+        private void RRightpi_Click(object sender, EventArgs e)
+        {
+            if (mainPicture.Image != null)
+            {
+                Img = RotateRight(mainPicture.Image);
+                LoadImage(Img.Width, Img.Height);
+            }
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // The system's browser opens the address the link shows.
+            System.Diagnostics.Process.Start(linkLabel1.Text);
+        }
+
+        // The three pages that scroll take the focus when the mouse enters them, so the mouse
+        // wheel scrolls them.
+        private void FramePage_MouseEnter(object sender, EventArgs e)
+        {
+            FramePage.Focus();
+        }
+
+        private void tabOriginal_MouseEnter(object sender, EventArgs e)
+        {
+            tabOriginal.Focus();
+        }
+
+        private void tabTemplate_MouseEnter(object sender, EventArgs e)
+        {
+            tabTemplate.Focus();
+        }
+
         private void AddPanel_Click(object sender, EventArgs e)
         {
             
@@ -813,6 +928,61 @@ namespace FreeFunnyPhotoMaker
             gpa2.BackColor = Color.White;
             gpa3.BackColor = Color.White;
             gpa1.Visible = true;
+        }
+
+        /// <summary>
+        /// Opens the photo at path as the open handlers open it, without adding a gallery entry.
+        /// </summary>
+        private void openGalleryImage(string path)
+        {
+            orignalImage = new Bitmap(path);
+            if (orignalImage.Width > orignalImage.Height)
+                orignalImage = new Bitmap(orignalImage, 600, 450);
+            else
+                orignalImage = new Bitmap(orignalImage, 450, 600);
+            Img = orignalImage;
+            OriImage.Image = orignalImage;
+            OriImage.Width = orignalImage.Width;
+            OriImage.Height = orignalImage.Height;
+            oheight = orignalImage.Height;
+            owidth = orignalImage.Width;
+            imageName = path;
+            Extension = path.Split('.').Last();
+            OriginalImageSize = Img.Size;
+        }
+
+        /// <summary>
+        /// Makes the photo of gallery entry 1 the current one again, with the face rectangle kept
+        /// for it, and rebuilds the tab showing for it. The gallery keeps its order.
+        /// </summary>
+        private void gpi1_Click(object sender, EventArgs e)
+        {
+            openGalleryImage(gh1.Text);
+            areaRect = rect1;
+            gpa1.BackColor = SystemColors.ActiveCaption;
+            gpa2.BackColor = Color.White;
+            gpa3.BackColor = Color.White;
+            tabImages_SelectedIndexChanged(sender, e);
+        }
+
+        private void gpi2_Click(object sender, EventArgs e)
+        {
+            openGalleryImage(gh2.Text);
+            areaRect = rect2;
+            gpa2.BackColor = SystemColors.ActiveCaption;
+            gpa1.BackColor = Color.White;
+            gpa3.BackColor = Color.White;
+            tabImages_SelectedIndexChanged(sender, e);
+        }
+
+        private void gpi3_Click(object sender, EventArgs e)
+        {
+            openGalleryImage(gh3.Text);
+            areaRect = rect3;
+            gpa3.BackColor = SystemColors.ActiveCaption;
+            gpa1.BackColor = Color.White;
+            gpa2.BackColor = Color.White;
+            tabImages_SelectedIndexChanged(sender, e);
         }
 
         private void savelabel_Click(object sender, EventArgs e)
