@@ -193,8 +193,14 @@ namespace FreeFunnyPhotoMaker
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The designer gives the two category combos only their text; their first entries,
+        /// which that text names, are the ones selected at start.
+        /// </summary>
         private void FreeFunnyPhotoMaker_Load(object sender, EventArgs e)
         {
+            ffcomboBox.SelectedIndex = 0;
+            acomboBox.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -781,8 +787,9 @@ namespace FreeFunnyPhotoMaker
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The system's browser opens the address the link shows.
-            System.Diagnostics.Process.Start(linkLabel1.Text);
+            // The system's browser opens the address the link shows. Mono's shell execute does
+            // not open addresses, so the address is handed to the desktop's opener.
+            System.Diagnostics.Process.Start("xdg-open", linkLabel1.Text);
         }
 
         // The three pages that scroll take the focus when the mouse enters them, so the mouse
@@ -922,7 +929,7 @@ namespace FreeFunnyPhotoMaker
             gpi1.Image = img;
             // Label text is the file name without its folder and without anything from the first
             // dot on. For example, "C:\a\my.pic.jpg" gives "my".
-            gl1.Text = imageName.Split('\\').Last().Split('.').First();
+            gl1.Text = imageName.Split('\\', '/').Last().Split('.').First();
             gh1.Text = imageName;
             gpa1.BackColor = SystemColors.ActiveCaption;
             gpa2.BackColor = Color.White;
