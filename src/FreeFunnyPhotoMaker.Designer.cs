@@ -1699,7 +1699,8 @@ namespace FreeFunnyPhotoMaker
             "Animals",
             "Cartoon",
             "Games",
-            "Movies"});
+            "Movies",
+            "Celebrity"});
             this.ffcomboBox.Location = new System.Drawing.Point(1, 2);
             this.ffcomboBox.Name = "ffcomboBox";
             this.ffcomboBox.Size = new System.Drawing.Size(274, 30);

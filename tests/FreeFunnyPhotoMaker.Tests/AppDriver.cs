@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,10 +24,13 @@ namespace FreeFunnyPhotoMaker.Tests
         public readonly List<string> Messages = new List<string>();
         private readonly Queue<string> fileAnswers = new Queue<string>();
         private readonly HashSet<Form> answered = new HashSet<Form>();
-        private readonly Timer timer = new Timer { Interval = 100 };
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
 
         public AppDriver()
         {
+            // Mono's file dialog posts through the thread's context, which under xunit is not the
+            // window's message loop.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Form.Show();
             timer.Tick += AnswerDialogs;
             timer.Start();
