@@ -21,6 +21,9 @@ namespace FreeFunnyPhotoMaker.Tests
                 app.Open("OpenpictureBox_Click", "face-square.jpg");
                 app.Get<TabControl>("tabImages").SelectedIndex = 1;
                 app.Open("AddPanel_Click", "no-face.jpg");
+                Assert.False(app.Get<bool>("isValid"));
+                Assert.Null(app.Get<Image>("Face"));
+                Assert.Equal(new[] { "No valid Face found. Please select face manually" }, app.Messages);
                 Assert.Equal(0, app.Get<TabControl>("tabControl1").SelectedIndex);
                 Assert.Equal(new Rectangle(50, 50, 100, 100), app.Get<Rectangle>("areaRect"));
 
