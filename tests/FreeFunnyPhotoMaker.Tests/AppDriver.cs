@@ -26,6 +26,13 @@ namespace FreeFunnyPhotoMaker.Tests
         private readonly HashSet<Form> answered = new HashSet<Form>();
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
 
+        // Mono's file dialog shows the folder it remembers and makes a thumbnail of each picture
+        // there on a thread of its own; pressing Open, Save or Cancel while that runs deadlocks.
+        // Each dialog is therefore sent to this empty folder first.
+        private static readonly string NoPictures = Directory.CreateDirectory(Path.GetFullPath("NoPictures")).FullName;
+        private static readonly MethodInfo RememberFolder = typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")
+            .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
+
         public AppDriver()
         {
             // Mono's file dialog posts through the thread's context, which under xunit is not the
@@ -74,15 +81,21 @@ namespace FreeFunnyPhotoMaker.Tests
         /// <summary>Clicks an open handler and picks the photo in the file dialog; null cancels.</summary>
         public void Open(string handler, string photo)
         {
-            fileAnswers.Enqueue(photo == null ? null : Photo(photo));
+            ExpectFileDialog(photo == null ? null : Photo(photo));
             Click(handler);
         }
 
         /// <summary>Clicks Save and gives the dialog the file name.</summary>
         public void Save(string path)
         {
-            fileAnswers.Enqueue(path);
+            ExpectFileDialog(path);
             Click("savelabel_Click");
+        }
+
+        private void ExpectFileDialog(string answer)
+        {
+            RememberFolder.Invoke(null, new object[] { "FileDialog", "LastFolder", NoPictures });
+            fileAnswers.Enqueue(answer);
         }
 
         public void Mouse(string handler, int x, int y)
