@@ -32,10 +32,10 @@ namespace FreeFunnyPhotoMaker
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
-                // Here the template is drawn first and the face second, so the face sits on top of
-                // the picture. Every other PNG block in this file draws the face first.
-                g.DrawImage(grayScaleBP, 0, 0);
+                // The face is drawn first and the PNG template over it, so the face shows through
+                // the template's cut-out.
                 g.DrawImage(rzd, 20, 10);
+                g.DrawImage(grayScaleBP, 0, 0);
                 ffpi1.Image = bmap;
                 ffl1.Text = path.Split('\\').Last().Split('.').First();
                 ffh1.Text = path;
@@ -201,10 +201,9 @@ namespace FreeFunnyPhotoMaker
 
             {
 
-                // Slots 5 and 6 reuse the Spider-Man and Avengers templates with a different face
-                // size and offset. Only the placement differs from slots 3 and 4, so their labels
-                // are the same.
-                string path = "Images\\FaceFun\\Movies\\Spider-Man.png";
+                // Slots 5 and 6 show the Spider-Man and Avengers JPEGs, which have no cut-out, so
+                // the face is drawn over them. Their labels are the same as those of slots 3 and 4.
+                string path = "Images\\FaceFun\\Movies\\Spider-Man.jpg";
                 Image img = Image.FromFile(path);
                 Bitmap grayScaleBP = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
@@ -218,7 +217,7 @@ namespace FreeFunnyPhotoMaker
             }
 
             {
-                string path = "Images\\FaceFun\\Movies\\Avengers.png";
+                string path = "Images\\FaceFun\\Movies\\Avengers.jpg";
                 Image img = Image.FromFile(path);
                 Bitmap grayScaleBP = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
@@ -684,9 +683,7 @@ namespace FreeFunnyPhotoMaker
                 Bitmap grayScaleBP = new Bitmap(img, 550, 400);
                 Image rzd = reSize(Face, 45, 70);
 
-                // The template is scaled to 550x400 but drawn onto a 480x360 canvas, so anything
-                // beyond 480x360 is cut off. LoadImage still receives 550x400.
-                Bitmap bmap = new Bitmap(480, 360);
+                Bitmap bmap = new Bitmap(550, 400);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 98, 45);
                 g.DrawImage(grayScaleBP, 0, 0);

@@ -312,9 +312,9 @@ namespace FreeFunnyPhotoMaker
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Title = "Select image";
-            // The description in the filter text and the actual pattern list differ. Only the part
-            // after the bar decides which files the dialog shows.
-            ofd.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.png) | *.jpg; *.jpeg; *.jpe; *.gif; *.png";
+            ofd.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.gif, *.png) | *.jpg; *.jpeg; *.jpe; *.jfif; *.gif; *.png";
+            // The program opens its pictures by paths relative to the working directory.
+            ofd.RestoreDirectory = true;
 
             if (ofd.ShowDialog() == DialogResult.OK)
             {
@@ -322,10 +322,12 @@ namespace FreeFunnyPhotoMaker
                 // without keeping the aspect ratio. Square images count as portrait, since width >
                 // height is false for them.
                 orignalImage = new Bitmap(ofd.FileName);
+                Bitmap opened = orignalImage;
                 if (orignalImage.Width > orignalImage.Height)
                     orignalImage = new Bitmap(orignalImage, 600, 450);
                 else
                     orignalImage = new Bitmap(orignalImage, 450, 600);
+                opened.Dispose();
                 Img = orignalImage;
                 OriImage.Image = orignalImage;
                 OriImage.Width = orignalImage.Width;
@@ -774,8 +776,7 @@ namespace FreeFunnyPhotoMaker
             }
             else if (atextBox.Text == "Mixed")
             {
-                // The Mixed option builds a 480x360 mirrored pair and then greys it, yet the
-                // control is sized to the original's dimensions rather than 480x360.
+                // The Mixed option builds a 480x360 mirrored pair and then greys it.
                 Bitmap img = new Bitmap(480, 360);
                 Graphics g = Graphics.FromImage(img);
                 Bitmap img1 = new Bitmap(Img, 240, 360);
@@ -783,8 +784,8 @@ namespace FreeFunnyPhotoMaker
                 g.DrawImage(img1, 0, 0);
                 g.DrawImage(img2, 240, 0);
                 mainPicture.Image = SetGrayscale(img);
-                mainPicture.Width = Img.Width;
-                mainPicture.Height = Img.Height;
+                mainPicture.Width = 480;
+                mainPicture.Height = 360;
             }
             apa4.BackColor = SystemColors.ActiveCaption;
             apa1.BackColor = Color.White;

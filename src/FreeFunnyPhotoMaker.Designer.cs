@@ -982,6 +982,7 @@ namespace FreeFunnyPhotoMaker
             this.fpa10.Name = "fpa10";
             this.fpa10.Size = new System.Drawing.Size(130, 124);
             this.fpa10.TabIndex = 9;
+            this.fpa10.Click += new System.EventHandler(this.fpi10_Click);
             // 
             // fh10
             // 

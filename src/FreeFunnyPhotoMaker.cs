@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -471,6 +472,7 @@ namespace FreeFunnyPhotoMaker
                        Emgu.CV.CvEnum.HAAR_DETECTION_TYPE.FIND_BIGGEST_OBJECT,
                        new Size(nextFrame.Width / 8, nextFrame.Height / 8)
                        )[0];
+                    grayframe.Dispose();
 
                     if (facesDetected.Count() > 0)
                     {
@@ -499,9 +501,12 @@ namespace FreeFunnyPhotoMaker
                         grDest.PixelOffsetMode = PixelOffsetMode.HighQuality;
                         grDest.CompositingQuality = CompositingQuality.HighQuality;
                         grDest.DrawImage(mask, 0, 0, destRect, GraphicsUnit.Pixel);
+                        grDest.Dispose();
+                        bmpImageBackground.Dispose();
                         // Scaling to exactly 100 pixels wide is what lets reSize recognise a
                         // detected face by its width.
-                        maskImage = new Bitmap(maskImage, 100, 100);
+                        using (Bitmap crop = maskImage)
+                            maskImage = new Bitmap(crop, 100, 100);
                     }
                     else
                     {
@@ -514,6 +519,7 @@ namespace FreeFunnyPhotoMaker
                     MessageBox.Show("No valid Face found. Please select face manually");
                     maskImage = null;
                 }
+                face.Dispose();
             }
             return maskImage;
         }
@@ -535,6 +541,9 @@ namespace FreeFunnyPhotoMaker
                 res = new Bitmap(w, h);
                 Graphics gr = Graphics.FromImage(res);
                 gr.FillEllipse(brush, 0, 0, w, h);
+                gr.Dispose();
+                brush.Dispose();
+                _img.Dispose();
             }
             else
             {
@@ -542,7 +551,10 @@ namespace FreeFunnyPhotoMaker
                 res = new Bitmap(80, 80);
                 Graphics gr = Graphics.FromImage(res);
                 gr.FillEllipse(brush, 0, 0, 80, 80);
-                res = new Bitmap(res, w, h);
+                gr.Dispose();
+                brush.Dispose();
+                using (Bitmap ellipse = res)
+                    res = new Bitmap(ellipse, w, h);
             }
             return res;
         }
@@ -589,6 +601,8 @@ namespace FreeFunnyPhotoMaker
                         si.Height,
                         GraphicsUnit.Pixel,
                         attributesAlpha);
+            g.Dispose();
+            attributesAlpha.Dispose();
 
             return bmpResult;
         }
@@ -618,6 +632,7 @@ namespace FreeFunnyPhotoMaker
                        Emgu.CV.CvEnum.HAAR_DETECTION_TYPE.FIND_BIGGEST_OBJECT,
                        new Size(nextFrame.Width / 8, nextFrame.Height / 8)
                        )[0];
+                    grayframe.Dispose();
                     if (facesDetected.Count() > 0)
                     {
                         nextFrame.Draw(facesDetected[0].rect, new Bgr(0.0, Double.MaxValue, 0.0), 3);
@@ -639,6 +654,7 @@ namespace FreeFunnyPhotoMaker
                      }
                     
                 }
+                face.Dispose();
             }
             return _face;
         }
@@ -656,7 +672,9 @@ namespace FreeFunnyPhotoMaker
             grDest.PixelOffsetMode = PixelOffsetMode.HighQuality;
             grDest.CompositingQuality = CompositingQuality.HighQuality;
             grDest.DrawImage(img, 0,0, rect, GraphicsUnit.Pixel);
-            _face = new Bitmap(_face, 100, 100);
+            grDest.Dispose();
+            using (Bitmap crop = _face)
+                _face = new Bitmap(crop, 100, 100);
             return _face;
         }
 
@@ -814,7 +832,9 @@ namespace FreeFunnyPhotoMaker
             
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Title = "Select image";
-            ofd.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.png) | *.jpg; *.jpeg; *.jpe; *.gif; *.png";
+            ofd.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.gif, *.png) | *.jpg; *.jpeg; *.jpe; *.jfif; *.gif; *.png";
+            // The program opens its pictures by paths relative to the working directory.
+            ofd.RestoreDirectory = true;
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 tabControl1.SelectedIndex = 1;
@@ -822,10 +842,12 @@ namespace FreeFunnyPhotoMaker
                 // portrait), so the aspect ratio is not kept and every effect works on a fixed
                 // pixel count.
                 orignalImage = new Bitmap(ofd.FileName);
+                Bitmap opened = orignalImage;
                 if (orignalImage.Width > orignalImage.Height)
                     orignalImage = new Bitmap(orignalImage, 600, 450);
                 else
                     orignalImage = new Bitmap(orignalImage, 450, 600);
+                opened.Dispose();
                 Img = orignalImage;
                 OriImage.Image = orignalImage;
                 OriImage.Width = orignalImage.Width;
@@ -943,10 +965,12 @@ namespace FreeFunnyPhotoMaker
         private void openGalleryImage(string path)
         {
             orignalImage = new Bitmap(path);
+            Bitmap opened = orignalImage;
             if (orignalImage.Width > orignalImage.Height)
                 orignalImage = new Bitmap(orignalImage, 600, 450);
             else
                 orignalImage = new Bitmap(orignalImage, 450, 600);
+            opened.Dispose();
             Img = orignalImage;
             OriImage.Image = orignalImage;
             OriImage.Width = orignalImage.Width;
@@ -999,12 +1023,17 @@ namespace FreeFunnyPhotoMaker
 
                 SaveFileDialog sfd = new SaveFileDialog();
                 sfd.Title = "Select file name";
-                sfd.Filter = "Image files (*.png,*.jpg, *.jpeg, *.jpe, *.jfif) | *.png;*.jpg; *.jpeg; *.jpe; *.gif";
+                sfd.Filter = "Image files (*.png,*.jpg, *.jpeg, *.jpe, *.jfif, *.gif) | *.png;*.jpg; *.jpeg; *.jpe; *.jfif; *.gif";
+                sfd.RestoreDirectory = true;
 
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    // Image.Save with only a path does not choose a format from the extension.
-                    mainPicture.Image.Save(sfd.FileName);
+                    // Image.Save with only a path does not choose a format from the extension,
+                    // so it is chosen here; any other extension is saved as PNG.
+                    string extension = Path.GetExtension(sfd.FileName).ToLower();
+                    ImageFormat format = extension == ".gif" ? ImageFormat.Gif
+                        : new[] { ".jpg", ".jpeg", ".jpe", ".jfif" }.Contains(extension) ? ImageFormat.Jpeg : ImageFormat.Png;
+                    mainPicture.Image.Save(sfd.FileName, format);
                 }
 
             }

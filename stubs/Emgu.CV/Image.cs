@@ -85,13 +85,18 @@ namespace Emgu.CV
         }
     }
 
-    public class HaarCascade
+    public class HaarCascade : IDisposable
     {
         internal readonly CascadeClassifier Classifier;
 
         public HaarCascade(string fileName)
         {
             Classifier = new CascadeClassifier(fileName);
+        }
+
+        public void Dispose()
+        {
+            Classifier.Dispose();
         }
     }
 }

@@ -53,6 +53,11 @@ namespace FreeFunnyPhotoMaker.Tests
                     Assert.Equal(1, app.Get<TabControl>("tabControl1").SelectedIndex);
                 }
 
+                // Games 1 builds its composite at the 550x400 it is shown at.
+                combo.SelectedIndex = 2;
+                app.Click("ffpi1_Click");
+                Assert.Equal(new Size(550, 400), app.Get<Bitmap>("Img").Size);
+
                 // Celebrity blends a 25x25 face at alpha 200 over the plain grey template.
                 combo.SelectedIndex = 4;
                 Assert.Equal("Obama", app.Get<Label>("ffl1").Text);
