@@ -336,13 +336,13 @@ namespace FreeFunnyPhotoMaker
             if (manual == 0)
             {
                 if (areaRect.IsEmpty)
-                    areaRect = drawface(orignalImage);
-                Face = face(orignalImage);
+                    areaRect = drawface(originalImage);
+                Face = face(originalImage);
                 isValid = Face != null;
             }
             else
             {
-                Face = manface(orignalImage, areaRect);
+                Face = manface(originalImage, areaRect);
                 isValid = true;
             }
 
@@ -565,7 +565,7 @@ namespace FreeFunnyPhotoMaker
                 // Selecting the frames tab always shows the first frame and restores the original
                 // image in OriImage.
                 fpi1_Click(sender, e);
-                OriImage.Image = orignalImage;
+                OriImage.Image = originalImage;
             }
 
             if (tabImages.SelectedIndex == 1)

@@ -321,19 +321,19 @@ namespace FreeFunnyPhotoMaker
                 // The loaded bitmap is forced to 600x450 for landscape or 450x600 for portrait,
                 // without keeping the aspect ratio. Square images count as portrait, since width >
                 // height is false for them.
-                orignalImage = new Bitmap(ofd.FileName);
-                Bitmap opened = orignalImage;
-                if (orignalImage.Width > orignalImage.Height)
-                    orignalImage = new Bitmap(orignalImage, 600, 450);
+                originalImage = new Bitmap(ofd.FileName);
+                Bitmap opened = originalImage;
+                if (originalImage.Width > originalImage.Height)
+                    originalImage = new Bitmap(originalImage, 600, 450);
                 else
-                    orignalImage = new Bitmap(orignalImage, 450, 600);
+                    originalImage = new Bitmap(originalImage, 450, 600);
                 opened.Dispose();
-                Img = orignalImage;
-                OriImage.Image = orignalImage;
-                OriImage.Width = orignalImage.Width;
-                OriImage.Height = orignalImage.Height;
-                oheight = orignalImage.Height;
-                owidth = orignalImage.Width;
+                Img = originalImage;
+                OriImage.Image = originalImage;
+                OriImage.Width = originalImage.Width;
+                OriImage.Height = originalImage.Height;
+                oheight = originalImage.Height;
+                owidth = originalImage.Width;
                 imageName = ofd.FileName;
                 // Takes the text after the last dot. For a name with no dot, this is the whole
                 // path.
@@ -377,7 +377,7 @@ namespace FreeFunnyPhotoMaker
                 // The rectangle for marking the face by hand starts on the detected face. A
                 // cancelled dialog leaves everything as it was.
                 areaRect = new Rectangle();
-                areaRect = drawface(orignalImage);
+                areaRect = drawface(originalImage);
                 paint();
                 tabControl1.SelectedIndex = 1;
             }
@@ -389,7 +389,7 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         private void loadColors()
         {
-            Img = orignalImage;
+            Img = originalImage;
             Bitmap img = new Bitmap(Img, 120, 80);
 
             // Each filter receives the same img. This relies on SetColorFilter returning a new
@@ -416,7 +416,7 @@ namespace FreeFunnyPhotoMaker
 
         private void loadInvert()
         {
-            Img = orignalImage;
+            Img = originalImage;
             Bitmap img = new Bitmap(Img, 120, 80);
 
             // The string codes passed to SetInvert do not line up with the panel order. For
@@ -444,7 +444,7 @@ namespace FreeFunnyPhotoMaker
 
         private void loadContrast()
         {
-            Img = orignalImage;
+            Img = originalImage;
             Bitmap img = new Bitmap(Img, 120, 80);
 
             // A contrast of 0 is used as the "Original" preview.
@@ -471,7 +471,7 @@ namespace FreeFunnyPhotoMaker
 
         private void loadflip()
         {
-            Img = orignalImage;
+            Img = originalImage;
 
             // Each flip preview is a blank 120x80 canvas built from two scaled halves of the
             // original.
@@ -548,7 +548,7 @@ namespace FreeFunnyPhotoMaker
 
         private void loadmixed()
         {
-            Img = orignalImage;
+            Img = originalImage;
             Bitmap img = new Bitmap(Img, 120, 80);
             api1.Image = SetGrayscale(img);
             al1.Text = "Grayscale";
@@ -594,7 +594,7 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         private void api1_Click(object sender, EventArgs e)
         {
-            Img = orignalImage;
+            Img = originalImage;
             if (atextBox.Text == "Colors")
             {
                 mainPicture.Image = SetColorFilter("Red", Img);
@@ -647,7 +647,7 @@ namespace FreeFunnyPhotoMaker
 
         private void apa2_Click(object sender, EventArgs e)
         {
-            Img = orignalImage;
+            Img = originalImage;
             if (atextBox.Text == "Colors")
             {
                 mainPicture.Image = SetColorFilter("Green", Img);
@@ -694,7 +694,7 @@ namespace FreeFunnyPhotoMaker
 
         private void apa3_Click(object sender, EventArgs e)
         {
-            Img = orignalImage;
+            Img = originalImage;
             if (atextBox.Text == "Colors")
             {
                 mainPicture.Image = SetColorFilter("Blue", Img);
@@ -743,7 +743,7 @@ namespace FreeFunnyPhotoMaker
 
         private void apa4_Click(object sender, EventArgs e)
         {
-            Img = orignalImage;
+            Img = originalImage;
             if (atextBox.Text == "Colors")
             {
                 mainPicture.Image = SetColorFilter("Yellow", Img);
@@ -797,7 +797,7 @@ namespace FreeFunnyPhotoMaker
 
         private void apa5_Click(object sender, EventArgs e)
         {
-            Img = orignalImage;
+            Img = originalImage;
             if (atextBox.Text == "Colors")
             {
                 mainPicture.Image = SetColorFilter("Pink", Img);
@@ -853,7 +853,7 @@ namespace FreeFunnyPhotoMaker
 
         private void apa6_Click(object sender, EventArgs e)
         {
-            Img = orignalImage;
+            Img = originalImage;
             if (atextBox.Text == "Colors")
             {
                 mainPicture.Image = SetColorFilter("Skyblue", Img);

@@ -26,7 +26,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi1.Image = bmap;
@@ -40,7 +40,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi2.Image = bmap;
@@ -54,7 +54,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi3.Image = bmap;
@@ -68,7 +68,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi4.Image = bmap;
@@ -82,7 +82,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi5.Image = bmap;
@@ -96,7 +96,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 80, 100);
 
-                Bitmap bmap = new Bitmap(orignalImage, 80, 100);
+                Bitmap bmap = new Bitmap(originalImage, 80, 100);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi6.Image = bmap;
@@ -110,7 +110,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi7.Image = bmap;
@@ -124,7 +124,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 80, 100);
 
-                Bitmap bmap = new Bitmap(orignalImage, 80, 100);
+                Bitmap bmap = new Bitmap(originalImage, 80, 100);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi8.Image = bmap;
@@ -138,7 +138,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi9.Image = bmap;
@@ -152,7 +152,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 80, 100);
 
-                Bitmap bmap = new Bitmap(orignalImage, 80, 100);
+                Bitmap bmap = new Bitmap(originalImage, 80, 100);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi10.Image = bmap;
@@ -166,7 +166,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 120, 80);
 
-                Bitmap bmap = new Bitmap(orignalImage, 120, 80);
+                Bitmap bmap = new Bitmap(originalImage, 120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi11.Image = bmap;
@@ -180,7 +180,7 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 Bitmap frame = new Bitmap(img, 80, 100);
 
-                Bitmap bmap = new Bitmap(orignalImage, 80, 100);
+                Bitmap bmap = new Bitmap(originalImage, 80, 100);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(frame, 0, 0);
                 fpi12.Image = bmap;
@@ -200,7 +200,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame1.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -227,7 +227,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame2.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -254,7 +254,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame3.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -281,7 +281,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame4.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -308,7 +308,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame5.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -335,7 +335,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame6.png");
             Bitmap frame = new Bitmap(img, 450, 600);
 
-            Bitmap bmap = new Bitmap(orignalImage, 450, 600);
+            Bitmap bmap = new Bitmap(originalImage, 450, 600);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -362,7 +362,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame7.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -389,7 +389,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame8.png");
             Bitmap frame = new Bitmap(img, 450, 600);
 
-            Bitmap bmap = new Bitmap(orignalImage, 450, 600);
+            Bitmap bmap = new Bitmap(originalImage, 450, 600);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -416,7 +416,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame9.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -443,7 +443,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame10.png");
             Bitmap frame = new Bitmap(img, 450, 600);
 
-            Bitmap bmap = new Bitmap(orignalImage, 450, 600);
+            Bitmap bmap = new Bitmap(originalImage, 450, 600);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -470,7 +470,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame11.png");
             Bitmap frame = new Bitmap(img, 600, 450);
 
-            Bitmap bmap = new Bitmap(orignalImage, 600, 450);
+            Bitmap bmap = new Bitmap(originalImage, 600, 450);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -497,7 +497,7 @@ namespace FreeFunnyPhotoMaker
             Image img = Image.FromFile("Images\\Frames\\Frame12.png");
             Bitmap frame = new Bitmap(img, 450, 600);
 
-            Bitmap bmap = new Bitmap(orignalImage, 450, 600);
+            Bitmap bmap = new Bitmap(originalImage, 450, 600);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawImage(frame, 0, 0);
             Img = bmap;
@@ -531,11 +531,11 @@ namespace FreeFunnyPhotoMaker
 
         /// <summary>
         /// Shows the photo on OriImage with areaRect and its resize handle drawn on a copy, so
-        /// orignalImage stays clean for manface.
+        /// originalImage stays clean for manface.
         /// </summary>
         private void paint()
         {
-            Bitmap bmap = new Bitmap(orignalImage);
+            Bitmap bmap = new Bitmap(originalImage);
             Graphics g = Graphics.FromImage(bmap);
             g.DrawRectangle(new Pen(Color.Red, 2), areaRect);
             g.FillRectangle(Brushes.Red, resizeHandle());
@@ -547,7 +547,7 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         private void OriImage_MouseDown(object sender, MouseEventArgs e)
         {
-            if (orignalImage == null)
+            if (originalImage == null)
                 return;
             if (resizeHandle().Contains(e.Location))
                 dragHandle = 2;
@@ -568,13 +568,13 @@ namespace FreeFunnyPhotoMaker
             Rectangle rect = oldRect;
             if (dragHandle == 1)
             {
-                rect.X = Math.Max(0, Math.Min(oldRect.X + e.X - dragPoint.X, orignalImage.Width - rect.Width));
-                rect.Y = Math.Max(0, Math.Min(oldRect.Y + e.Y - dragPoint.Y, orignalImage.Height - rect.Height));
+                rect.X = Math.Max(0, Math.Min(oldRect.X + e.X - dragPoint.X, originalImage.Width - rect.Width));
+                rect.Y = Math.Max(0, Math.Min(oldRect.Y + e.Y - dragPoint.Y, originalImage.Height - rect.Height));
             }
             else
             {
-                rect.Width = Math.Max(10, Math.Min(oldRect.Width + e.X - dragPoint.X, orignalImage.Width - rect.X));
-                rect.Height = Math.Max(10, Math.Min(oldRect.Height + e.Y - dragPoint.Y, orignalImage.Height - rect.Y));
+                rect.Width = Math.Max(10, Math.Min(oldRect.Width + e.X - dragPoint.X, originalImage.Width - rect.X));
+                rect.Height = Math.Max(10, Math.Min(oldRect.Height + e.Y - dragPoint.Y, originalImage.Height - rect.Y));
             }
             areaRect = rect;
             paint();
@@ -600,7 +600,7 @@ namespace FreeFunnyPhotoMaker
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Nothing is painted before a photo is opened.
-            if (tabControl1.SelectedIndex == 0 && orignalImage != null)
+            if (tabControl1.SelectedIndex == 0 && originalImage != null)
                 paint();
         }
     }

@@ -18,7 +18,7 @@ namespace FreeFunnyPhotoMaker
 {
     public partial class FreeFunnyPhotoMaker : Form
     {
-        private Bitmap Img, orignalImage;
+        private Bitmap Img, originalImage;
         private string imageName;
         private string Extension;
         private Size OriginalImageSize;
@@ -841,19 +841,19 @@ namespace FreeFunnyPhotoMaker
                 // The loaded image is forced to 600x450 (landscape) or 450x600 (square or
                 // portrait), so the aspect ratio is not kept and every effect works on a fixed
                 // pixel count.
-                orignalImage = new Bitmap(ofd.FileName);
-                Bitmap opened = orignalImage;
-                if (orignalImage.Width > orignalImage.Height)
-                    orignalImage = new Bitmap(orignalImage, 600, 450);
+                originalImage = new Bitmap(ofd.FileName);
+                Bitmap opened = originalImage;
+                if (originalImage.Width > originalImage.Height)
+                    originalImage = new Bitmap(originalImage, 600, 450);
                 else
-                    orignalImage = new Bitmap(orignalImage, 450, 600);
+                    originalImage = new Bitmap(originalImage, 450, 600);
                 opened.Dispose();
-                Img = orignalImage;
-                OriImage.Image = orignalImage;
-                OriImage.Width = orignalImage.Width;
-                OriImage.Height = orignalImage.Height;
-                oheight = orignalImage.Height;
-                owidth = orignalImage.Width;
+                Img = originalImage;
+                OriImage.Image = originalImage;
+                OriImage.Width = originalImage.Width;
+                OriImage.Height = originalImage.Height;
+                oheight = originalImage.Height;
+                owidth = originalImage.Width;
                 imageName = ofd.FileName;
                 // Takes the text after the last dot. A file name without a dot gives the whole
                 // path.
@@ -964,19 +964,19 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         private void openGalleryImage(string path)
         {
-            orignalImage = new Bitmap(path);
-            Bitmap opened = orignalImage;
-            if (orignalImage.Width > orignalImage.Height)
-                orignalImage = new Bitmap(orignalImage, 600, 450);
+            originalImage = new Bitmap(path);
+            Bitmap opened = originalImage;
+            if (originalImage.Width > originalImage.Height)
+                originalImage = new Bitmap(originalImage, 600, 450);
             else
-                orignalImage = new Bitmap(orignalImage, 450, 600);
+                originalImage = new Bitmap(originalImage, 450, 600);
             opened.Dispose();
-            Img = orignalImage;
-            OriImage.Image = orignalImage;
-            OriImage.Width = orignalImage.Width;
-            OriImage.Height = orignalImage.Height;
-            oheight = orignalImage.Height;
-            owidth = orignalImage.Width;
+            Img = originalImage;
+            OriImage.Image = originalImage;
+            OriImage.Width = originalImage.Width;
+            OriImage.Height = originalImage.Height;
+            oheight = originalImage.Height;
+            owidth = originalImage.Width;
             imageName = path;
             Extension = path.Split('.').Last();
             OriginalImageSize = Img.Size;

@@ -27,7 +27,7 @@ namespace FreeFunnyPhotoMaker.Tests
 
         private static void AssertPerPixel(AppDriver app, Func<Color, Color> effect)
         {
-            Bitmap photo = app.Get<Bitmap>("orignalImage");
+            Bitmap photo = app.Get<Bitmap>("originalImage");
             Assert.Equal(photo.Size, app.Result.Size);
             foreach (Point p in Samples)
                 Assert.Equal(effect(photo.GetPixel(p.X, p.Y)).ToArgb(), app.Result.GetPixel(p.X, p.Y).ToArgb());
@@ -67,7 +67,7 @@ namespace FreeFunnyPhotoMaker.Tests
             using (AppDriver app = new AppDriver())
             {
                 app.Open("OpenpictureBox_Click", "face-square.jpg");
-                Bitmap photo = app.Get<Bitmap>("orignalImage");
+                Bitmap photo = app.Get<Bitmap>("originalImage");
 
                 Apply(app, "Invert", "apa5_Click");
                 AssertPerPixel(app, c => Color.FromArgb(255 - c.R, c.G, c.B));

@@ -82,7 +82,7 @@ namespace FreeFunnyPhotoMaker.Tests
             using (AppDriver app = new AppDriver())
             {
                 app.Open("OpenpictureBox_Click", "face-square.jpg");
-                Bitmap photo = app.Get<Bitmap>("orignalImage");
+                Bitmap photo = app.Get<Bitmap>("originalImage");
 
                 // Detected: an empty rectangle takes drawface's, and the thumbnails are drawn.
                 app.Set("areaRect", new Rectangle());

@@ -19,7 +19,7 @@ namespace FreeFunnyPhotoMaker.Tests
             using (AppDriver app = new AppDriver())
             {
                 app.Open("OpenpictureBox_Click", "face-landscape.jpg");
-                Bitmap photo = app.Get<Bitmap>("orignalImage");
+                Bitmap photo = app.Get<Bitmap>("originalImage");
 
                 int[] portrait = { 6, 8, 10, 12 };
                 for (int n = 1; n <= 12; n++)

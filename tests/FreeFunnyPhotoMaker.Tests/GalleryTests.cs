@@ -13,7 +13,7 @@ namespace FreeFunnyPhotoMaker.Tests
             using (AppDriver app = new AppDriver())
             {
                 app.Open("OpenpictureBox_Click", "face-square.jpg");
-                Bitmap square = app.Get<Bitmap>("orignalImage");
+                Bitmap square = app.Get<Bitmap>("originalImage");
                 Rectangle found = app.Get<Rectangle>("areaRect");
                 app.Mouse("OriImage_MouseDown", found.X + 10, found.Y + 10);
                 app.Mouse("OriImage_MouseMove", found.X + 30, found.Y + 20);
@@ -28,7 +28,7 @@ namespace FreeFunnyPhotoMaker.Tests
                 app.Click("gpi3_Click");
 
                 Assert.Equal(order, new[] { 1, 2, 3 }.Select(n => app.Get<Label>("gl" + n).Text));
-                Bitmap photo = app.Get<Bitmap>("orignalImage");
+                Bitmap photo = app.Get<Bitmap>("originalImage");
                 Assert.Equal(new Size(450, 600), photo.Size);
                 Assert.Equal(square.GetPixel(200, 300), photo.GetPixel(200, 300));
                 Assert.Same(photo, app.Get<PictureBox>("OriImage").Image);

@@ -56,7 +56,7 @@ namespace FreeFunnyPhotoMaker.Tests
                 app.Get<ComboBox>("acomboBox").SelectedIndex = 2;
                 app.Click("api1_Click");
                 Bitmap inverted = app.Result;
-                Color photo = app.Get<Bitmap>("orignalImage").GetPixel(200, 150);
+                Color photo = app.Get<Bitmap>("originalImage").GetPixel(200, 150);
                 Assert.Equal(Color.FromArgb(255 - photo.R, 255 - photo.G, 255 - photo.B), inverted.GetPixel(200, 150));
 
                 AssertZoomAndRotate(app);

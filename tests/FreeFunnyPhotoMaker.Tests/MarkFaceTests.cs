@@ -35,7 +35,7 @@ namespace FreeFunnyPhotoMaker.Tests
                 Assert.Equal(marked, app.Get<Rectangle>("rect1"));
 
                 // The rectangle is drawn on a copy; the photo itself stays clean.
-                Bitmap photo = app.Get<Bitmap>("orignalImage");
+                Bitmap photo = app.Get<Bitmap>("originalImage");
                 Bitmap shown = (Bitmap)app.Get<PictureBox>("OriImage").Image;
                 Assert.Equal(Color.FromArgb(255, 0, 0), shown.GetPixel(100, 130));
                 Assert.NotEqual(shown.GetPixel(100, 130), photo.GetPixel(100, 130));
@@ -84,7 +84,7 @@ namespace FreeFunnyPhotoMaker.Tests
             {
                 app.Open("OpenpictureBox_Click", null);
 
-                Assert.Null(app.Get<Bitmap>("orignalImage"));
+                Assert.Null(app.Get<Bitmap>("originalImage"));
                 Assert.True(app.Get<Panel>("OpenPanel").Visible);
                 Assert.Equal(0, app.Get<TabControl>("tabControl1").SelectedIndex);
                 Assert.Null(app.Get<PictureBox>("OriImage").Image);
