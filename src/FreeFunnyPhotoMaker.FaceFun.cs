@@ -27,7 +27,7 @@ namespace FreeFunnyPhotoMaker
                 // example, "Images\\FaceFun\\Games\\Game1.png" gives the label "Game1".
                 string path = "Images\\FaceFun\\Games\\Game1.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 10, 13);
 
                 Bitmap bmap = new Bitmap(120, 80);
@@ -35,7 +35,7 @@ namespace FreeFunnyPhotoMaker
                 // The face is drawn first and the PNG template over it, so the face shows through
                 // the template's cut-out.
                 g.DrawImage(rzd, 20, 10);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi1.Image = bmap;
                 ffl1.Text = path.Split('\\').Last().Split('.').First();
                 ffh1.Text = path;
@@ -47,7 +47,7 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Games\\Game2.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 20, 25);
 
                 Bitmap bmap = new Bitmap(120, 80);
@@ -56,7 +56,7 @@ namespace FreeFunnyPhotoMaker
                 // template's transparent pixels. If the two calls were swapped, the face would
                 // cover the scene instead of filling the cut-out.
                 g.DrawImage(rzd, 52, 35);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi2.Image = bmap;
                 ffl2.Text = path.Split('\\').Last().Split('.').First();
                 ffh2.Text = path;
@@ -66,13 +66,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Games\\Game3.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 28, 23);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 35, 23);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi3.Image = bmap;
                 ffl3.Text = path.Split('\\').Last().Split('.').First();
                 ffh3.Text = path;
@@ -82,13 +82,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Games\\Game4.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 15, 20);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 70, 5);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi4.Image = bmap;
                 ffl4.Text = path.Split('\\').Last().Split('.').First();
                 ffh4.Text = path;
@@ -98,14 +98,14 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Games\\Game5.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
                 // JPEG templates have no transparency, so the face is drawn straight onto the
                 // scaled template bitmap, on top of it. No separate canvas is needed.
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 44, 25);
-                ffpi5.Image = grayScaleBP;
+                ffpi5.Image = template;
                 ffl5.Text = path.Split('\\').Last().Split('.').First();
                 ffh5.Text = path;
                 Application.DoEvents();
@@ -114,12 +114,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Games\\Game6.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 70, 6);
-                ffpi6.Image = grayScaleBP;
+                ffpi6.Image = template;
                 ffl6.Text = path.Split('\\').Last().Split('.').First();
                 ffh6.Text = path;
                 Application.DoEvents();
@@ -135,13 +135,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Movies\\Iron-Man.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 18, 20);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 40, 5);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi1.Image = bmap;
                 ffl1.Text = path.Split('\\').Last().Split('.').First();
                 ffh1.Text = path;
@@ -151,13 +151,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Movies\\Fantastic-Four.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 15, 15);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 80, 5);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi2.Image = bmap;
                 ffl2.Text = path.Split('\\').Last().Split('.').First();
                 ffh2.Text = path;
@@ -167,7 +167,7 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Movies\\Spider-Man.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 // Face is scaled to the exact pixel size of the hole in this template. Offsets and
                 // sizes are tuned per template and must change together with the image file.
                 Image rzd = reSize(Face, 25, 28);
@@ -176,7 +176,7 @@ namespace FreeFunnyPhotoMaker
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 48, 3);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi3.Image = bmap;
                 ffl3.Text = path.Split('\\').Last().Split('.').First();
                 ffh3.Text = path;
@@ -186,13 +186,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Movies\\Avengers.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 15, 15);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 50, 20);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi4.Image = bmap;
                 ffl4.Text = path.Split('\\').Last().Split('.').First();
                 ffh4.Text = path;
@@ -205,12 +205,12 @@ namespace FreeFunnyPhotoMaker
                 // the face is drawn over them. Their labels are the same as those of slots 3 and 4.
                 string path = "Images\\FaceFun\\Movies\\Spider-Man.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 52, 3);
-                ffpi5.Image = grayScaleBP;
+                ffpi5.Image = template;
                 ffl5.Text = path.Split('\\').Last().Split('.').First();
                 ffh5.Text = path;
                 Application.DoEvents();
@@ -219,12 +219,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Movies\\Avengers.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 53, 2);
-                ffpi6.Image = grayScaleBP;
+                ffpi6.Image = template;
                 ffl6.Text = path.Split('\\').Last().Split('.').First();
                 ffh6.Text = path;
                 Application.DoEvents();
@@ -238,12 +238,12 @@ namespace FreeFunnyPhotoMaker
                 // scaled picture and does not use a separate canvas.
                 string path = "Images\\FaceFun\\Celebrity\\Obama.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 90, 24);
-                ffpi1.Image = grayScaleBP;
+                ffpi1.Image = template;
                 ffl1.Text = path.Split('\\').Last().Split('.').First();
                 ffh1.Text = path;
                 Application.DoEvents();
@@ -252,12 +252,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Celebrity\\michael-jack.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 43, 10);
-                ffpi2.Image = grayScaleBP;
+                ffpi2.Image = template;
                 ffl2.Text = path.Split('\\').Last().Split('.').First();
                 ffh2.Text = path;
                 Application.DoEvents();
@@ -266,12 +266,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Celebrity\\HangOver.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 49, 8);
-                ffpi3.Image = grayScaleBP;
+                ffpi3.Image = template;
                 ffl3.Text = path.Split('\\').Last().Split('.').First();
                 ffh3.Text = path;
                 Application.DoEvents();
@@ -282,12 +282,12 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 // This template is scaled to portrait 80x120 instead of the usual 120x80
                 // landscape, so the face offset (15, 18) is measured in that portrait frame.
-                Bitmap grayScaleBP = new Bitmap(img, 80, 120);
+                Bitmap template = new Bitmap(img, 80, 120);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 15, 18);
-                ffpi4.Image = grayScaleBP;
+                ffpi4.Image = template;
                 ffl4.Text = path.Split('\\').Last().Split('.').First();
                 ffh4.Text = path;
                 Application.DoEvents();
@@ -298,12 +298,12 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile(path);
                 // This template is scaled to 80x100, which is narrower than the thumbnail slot.
                 // The face offset (45, 7) refers to this size.
-                Bitmap grayScaleBP = new Bitmap(img, 80, 100);
+                Bitmap template = new Bitmap(img, 80, 100);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 45, 7);
-                ffpi5.Image = grayScaleBP;
+                ffpi5.Image = template;
                 ffl5.Text = path.Split('\\').Last().Split('.').First();
                 ffh5.Text = path;
                 Application.DoEvents();
@@ -312,12 +312,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Celebrity\\Scarlett-Johansson.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 25, 25);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 50, 5);
-                ffpi6.Image = grayScaleBP;
+                ffpi6.Image = template;
                 ffl6.Text = path.Split('\\').Last().Split('.').First();
                 ffh6.Text = path;
                 Application.DoEvents();
@@ -358,12 +358,12 @@ namespace FreeFunnyPhotoMaker
                 // on the template.
                 string path = "Images\\FaceFun\\Animals\\Monkey.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 30, 29);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 62, 20);
-                ffpi1.Image = grayScaleBP;
+                ffpi1.Image = template;
                 ffl1.Text = path.Split('\\').Last().Split('.').First();
                 ffh1.Text = path;
                 Application.DoEvents();
@@ -372,13 +372,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Animals\\Lion.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 18, 22);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 60, 22);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi2.Image = bmap;
                 ffl2.Text = path.Split('\\').Last().Split('.').First();
                 ffh2.Text = path;
@@ -388,13 +388,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Animals\\Tiger.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 22, 18);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 32, 26);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi3.Image = bmap;
                 ffl3.Text = path.Split('\\').Last().Split('.').First();
                 ffh3.Text = path;
@@ -406,13 +406,13 @@ namespace FreeFunnyPhotoMaker
                 // relative to the template rather than to the canvas.
                 string path = "Images\\FaceFun\\Animals\\Cat.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 30, 27);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 44, 32);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi4.Image = bmap;
                 ffl4.Text = path.Split('\\').Last().Split('.').First();
                 ffh4.Text = path;
@@ -422,13 +422,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Animals\\Panda.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 17, 24);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 41, 24);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi5.Image = bmap;
                 ffl5.Text = path.Split('\\').Last().Split('.').First();
                 ffh5.Text = path;
@@ -438,12 +438,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Animals\\Cat.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 6, 6);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 18, 16);
-                ffpi6.Image = grayScaleBP;
+                ffpi6.Image = template;
                 ffl6.Text = path.Split('\\').Last().Split('.').First();
                 ffh6.Text = path;
                 Application.DoEvents();
@@ -458,13 +458,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Cartoon\\Cartoon1.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 22, 28);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 66, 19);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi1.Image = bmap;
                 ffl1.Text = path.Split('\\').Last().Split('.').First();
                 ffh1.Text = path;
@@ -474,13 +474,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Cartoon\\Cartoon2.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 15, 11);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 34, 43);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi2.Image = bmap;
                 ffl2.Text = path.Split('\\').Last().Split('.').First();
                 ffh2.Text = path;
@@ -490,13 +490,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Cartoon\\Cartoon3.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 29, 23);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 60, 27);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi3.Image = bmap;
                 ffl3.Text = path.Split('\\').Last().Split('.').First();
                 ffh3.Text = path;
@@ -506,13 +506,13 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Cartoon\\Cartoon4.png";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 11, 8);
 
                 Bitmap bmap = new Bitmap(120, 80);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 44, 19);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 ffpi4.Image = bmap;
                 ffl4.Text = path.Split('\\').Last().Split('.').First();
                 ffh4.Text = path;
@@ -522,12 +522,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Cartoon\\Cartoon5.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 6, 6);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 42, 18);
-                ffpi5.Image = grayScaleBP;
+                ffpi5.Image = template;
                 ffl5.Text = path.Split('\\').Last().Split('.').First();
                 ffh5.Text = path;
                 Application.DoEvents();
@@ -536,12 +536,12 @@ namespace FreeFunnyPhotoMaker
             {
                 string path = "Images\\FaceFun\\Cartoon\\Cartoon6.jpg";
                 Image img = Image.FromFile(path);
-                Bitmap grayScaleBP = new Bitmap(img, 120, 80);
+                Bitmap template = new Bitmap(img, 120, 80);
                 Image rzd = reSize(Face, 6, 6);
 
-                Graphics g = Graphics.FromImage(grayScaleBP);
+                Graphics g = Graphics.FromImage(template);
                 g.DrawImage(rzd, 65, 38);
-                ffpi6.Image = grayScaleBP;
+                ffpi6.Image = template;
                 ffl6.Text = path.Split('\\').Last().Split('.').First();
                 ffh6.Text = path;
                 Application.DoEvents();
@@ -648,7 +648,7 @@ namespace FreeFunnyPhotoMaker
                 // composite, while the other branches keep the thumbnails already shown.
                 loadFaceFunCartoon();
                 Image img = Image.FromFile("Images\\FaceFun\\Cartoon\\Cartoon1.png");
-                Bitmap grayScaleBP = new Bitmap(img, 500, 300);
+                Bitmap template = new Bitmap(img, 500, 300);
                 Image rzd = reSize(Face, 90, 105);
 
                 // The preview composite uses the same layering as the thumbnails: the face goes
@@ -656,7 +656,7 @@ namespace FreeFunnyPhotoMaker
                 Bitmap bmap = new Bitmap(500, 300);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 275, 70);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(550, 300);
             }
@@ -666,13 +666,13 @@ namespace FreeFunnyPhotoMaker
                     loadFaceFunAnimals(1, 0);
 
                 Image img = Image.FromFile("Images\\FaceFun\\Animals\\Monkey.jpg");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 360);
+                Bitmap template = new Bitmap(img, 480, 360);
                 Image rzd = reSize(Face, 120, 130);
 
                 Bitmap bmap = new Bitmap(480, 360);
                 Graphics g = Graphics.FromImage(bmap);
                 // Monkey.jpg has no transparency, so the face is drawn over it.
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 g.DrawImage(rzd, 250, 90);
                 Img = bmap;
                 LoadImage(480, 360);
@@ -680,38 +680,38 @@ namespace FreeFunnyPhotoMaker
             else if (fftextBox.Text == "Games")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Games\\Game1.png");
-                Bitmap grayScaleBP = new Bitmap(img, 550, 400);
+                Bitmap template = new Bitmap(img, 550, 400);
                 Image rzd = reSize(Face, 45, 70);
 
                 Bitmap bmap = new Bitmap(550, 400);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 98, 45);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(550, 400);
             }
             else if (fftextBox.Text == "Movies")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Movies\\Iron-Man.png");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 580);
+                Bitmap template = new Bitmap(img, 480, 580);
                 Image rzd = reSize(Face, 83, 113);
 
                 Bitmap bmap = new Bitmap(480, 580);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 155, 65);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(480, 580);
             }
             else if (fftextBox.Text == "Celebrity")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Celebrity\\Obama.jpg");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 270);
+                Bitmap template = new Bitmap(img, 480, 270);
                 // Celebrity previews are built by MatrixBlend from the scaled template and a 25x25
                 // face. Its last three arguments are given per template.
                 Bitmap rzd = reSize(Face, 25, 25);
 
-                Img = MatrixBlend(grayScaleBP, rzd, 220, 360, 80 );
+                Img = MatrixBlend(template, rzd, 220, 360, 80 );
                 LoadImage(480, 270);
             }
 
@@ -739,33 +739,33 @@ namespace FreeFunnyPhotoMaker
             if (fftextBox.Text == "Cartoon")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Cartoon\\Cartoon2.png");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 360);
+                Bitmap template = new Bitmap(img, 480, 360);
                 Image rzd = reSize(Face, 60, 50);
 
                 Bitmap bmap = new Bitmap(480, 360);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 135, 195);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(480, 360);
             }
             else if (fftextBox.Text == "Animals")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Animals\\Lion.png");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 360);
+                Bitmap template = new Bitmap(img, 480, 360);
                 Image rzd = reSize(Face, 70, 100);
 
                 Bitmap bmap = new Bitmap(480, 360);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 240, 100);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(480, 360);
             }
             else if (fftextBox.Text == "Games")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Games\\Game2.png");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 360);
+                Bitmap template = new Bitmap(img, 480, 360);
                 Image rzd = reSize(Face, 65, 87);
 
                 Bitmap bmap = new Bitmap(480, 360);
@@ -774,7 +774,7 @@ namespace FreeFunnyPhotoMaker
                 // Offsets are in the 480x360 preview scale. They do not match the thumbnail
                 // offsets, which are tuned separately for the 120x80 size.
                 g.DrawImage(rzd, 215, 167);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
 
                 Img = bmap;
                 LoadImage(480, 360);
@@ -782,23 +782,23 @@ namespace FreeFunnyPhotoMaker
             else if (fftextBox.Text == "Movies")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Movies\\Fantastic-Four.png");
-                Bitmap grayScaleBP = new Bitmap(img, 550, 400);
+                Bitmap template = new Bitmap(img, 550, 400);
                 Image rzd = reSize(Face, 55, 65);
 
                 Bitmap bmap = new Bitmap(550, 400);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 370, 40);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(550, 400);
             }
             else if (fftextBox.Text == "Celebrity")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Celebrity\\michael-jack.jpg");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 320);
+                Bitmap template = new Bitmap(img, 480, 320);
                 Bitmap rzd = reSize(Face, 25, 25);
 
-                Img = MatrixBlend(grayScaleBP, rzd, 200, 165, 35);
+                Img = MatrixBlend(template, rzd, 200, 165, 35);
                 LoadImage(480, 320);
             }
 
@@ -824,13 +824,13 @@ namespace FreeFunnyPhotoMaker
             if (fftextBox.Text == "Cartoon")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Cartoon\\Cartoon3.png");
-                Bitmap grayScaleBP = new Bitmap(img, 500, 300);
+                Bitmap template = new Bitmap(img, 500, 300);
                 Image rzd = reSize(Face, 120, 85);
 
                 Bitmap bmap = new Bitmap(500, 300);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 250, 100);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 // The composite is 500x300 but LoadImage is given 550x300, the same values the
                 // Cartoon branch of ffpi1_Click uses.
@@ -839,13 +839,13 @@ namespace FreeFunnyPhotoMaker
             else if (fftextBox.Text == "Animals")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Animals\\Tiger.png");
-                Bitmap grayScaleBP = new Bitmap(img, 550, 400);
+                Bitmap template = new Bitmap(img, 550, 400);
                 Image rzd = reSize(Face, 100, 90);
 
                 Bitmap bmap = new Bitmap(550, 400);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 145, 130);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(550, 400);
             }
@@ -854,36 +854,36 @@ namespace FreeFunnyPhotoMaker
                 Image img = Image.FromFile("Images\\FaceFun\\Games\\Game3.png");
                 // Game3 is scaled to portrait 285x340, and the canvas and LoadImage use the same
                 // size, so the face offset (82, 102) refers to that frame.
-                Bitmap grayScaleBP = new Bitmap(img, 285, 340);
+                Bitmap template = new Bitmap(img, 285, 340);
                 Image rzd = reSize(Face, 70, 95);
 
                 Bitmap bmap = new Bitmap(285, 340);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 82, 102);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(285, 340);
             }
             else if (fftextBox.Text == "Movies")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Movies\\Spider-Man.png");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 360);
+                Bitmap template = new Bitmap(img, 480, 360);
                 Image rzd = reSize(Face, 90, 110);
 
                 Bitmap bmap = new Bitmap(480, 360);
                 Graphics g = Graphics.FromImage(bmap);
                 g.DrawImage(rzd, 200, 35);
-                g.DrawImage(grayScaleBP, 0, 0);
+                g.DrawImage(template, 0, 0);
                 Img = bmap;
                 LoadImage(480, 360);
             }
             else if (fftextBox.Text == "Celebrity")
             {
                 Image img = Image.FromFile("Images\\FaceFun\\Celebrity\\HangOver.jpg");
-                Bitmap grayScaleBP = new Bitmap(img, 480, 320);
+                Bitmap template = new Bitmap(img, 480, 320);
                 Bitmap rzd = reSize(Face, 25, 25);
 
-                Img = MatrixBlend(grayScaleBP, rzd, 220, 192, 45);
+                Img = MatrixBlend(template, rzd, 220, 192, 45);
                 LoadImage(480, 320);
             }
 
