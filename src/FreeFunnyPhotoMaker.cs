@@ -210,18 +210,17 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         public Bitmap SetColorFilter(string newcolor, Image _currentBitmap)
         {
-            Bitmap _original_bitmap = (Bitmap)_currentBitmap;
-            Bitmap _sepia_bitmap = (Bitmap)_original_bitmap.Clone();
+            Bitmap _color_bitmap = (Bitmap)_currentBitmap.Clone();
            
             Color pixel;
 
             //this for-loop goes through each pixel and changes it
-            for (int x = 0; x < _sepia_bitmap.Width; x++)
+            for (int x = 0; x < _color_bitmap.Width; x++)
             {
-                for (int y = 0; y < _sepia_bitmap.Height; y++)
+                for (int y = 0; y < _color_bitmap.Height; y++)
                 {
                     //first, we need the RGB values of the current pixel we're dealing with
-                    pixel = _sepia_bitmap.GetPixel(x, y);
+                    pixel = _color_bitmap.GetPixel(x, y);
 
                     int red = 0;
                     int green = 0;
@@ -278,16 +277,15 @@ namespace FreeFunnyPhotoMaker
 
                     // Color.FromArgb with three values always writes an opaque pixel, so any
                     // transparency in the source is lost.
-                    _sepia_bitmap.SetPixel(x, y, Color.FromArgb((byte)red, (byte)green, (byte)blue));
+                    _color_bitmap.SetPixel(x, y, Color.FromArgb((byte)red, (byte)green, (byte)blue));
                 }
             }
-            return _sepia_bitmap;
+            return _color_bitmap;
         }
 
         public Bitmap SetInvert(string option, Image _currentBitmap)
         {
-            Bitmap _original_bitmap = (Bitmap)_currentBitmap;
-            Bitmap _invert_bitmap = (Bitmap)_original_bitmap.Clone();
+            Bitmap _invert_bitmap = (Bitmap)_currentBitmap.Clone();
 
             Color pixel;
 
@@ -325,8 +323,7 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         public Bitmap SetContrast(double contrast, Image _currentBitmap)
         {
-            Bitmap _original_bitmap = (Bitmap)_currentBitmap;
-            Bitmap _contrast_bitmap = (Bitmap)_original_bitmap.Clone();
+            Bitmap _contrast_bitmap = (Bitmap)_currentBitmap.Clone();
 
             Color pixel;
 
@@ -384,8 +381,7 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         public Bitmap SetGrayscale(Image _currentBitmap)
         {
-            Bitmap _original_bitmap = (Bitmap)_currentBitmap;
-            Bitmap _grey_bitmap = (Bitmap)_original_bitmap.Clone();
+            Bitmap _grey_bitmap = (Bitmap)_currentBitmap.Clone();
 
             Color pixel;
 
@@ -413,8 +409,7 @@ namespace FreeFunnyPhotoMaker
         /// </summary>
         public Bitmap RotateFlip(RotateFlipType rotateFlipType, Image _currentBitmap)
         {
-            Bitmap _original_bitmap = (Bitmap)_currentBitmap;
-            Bitmap _flip_bitmap = (Bitmap)_original_bitmap.Clone();
+            Bitmap _flip_bitmap = (Bitmap)_currentBitmap.Clone();
 
                    _flip_bitmap.RotateFlip(rotateFlipType);
            
@@ -424,8 +419,7 @@ namespace FreeFunnyPhotoMaker
 
         public Bitmap RotateLeft(Image _currentBitmap)
         {
-            Bitmap _original_bitmap = (Bitmap)_currentBitmap;
-            Bitmap _flip_bitmap = (Bitmap)_original_bitmap.Clone();
+            Bitmap _flip_bitmap = (Bitmap)_currentBitmap.Clone();
 
             // Rotate270 clockwise is the same as a 90 degree turn to the left.
             _flip_bitmap.RotateFlip(RotateFlipType.Rotate270FlipNone);
@@ -434,8 +428,7 @@ namespace FreeFunnyPhotoMaker
         }
         public Bitmap RotateRight(Image _currentBitmap)
         {
-            Bitmap _original_bitmap = (Bitmap)_currentBitmap;
-            Bitmap _flip_bitmap = (Bitmap)_original_bitmap.Clone();
+            Bitmap _flip_bitmap = (Bitmap)_currentBitmap.Clone();
 
             _flip_bitmap.RotateFlip(RotateFlipType.Rotate90FlipNone);
 
