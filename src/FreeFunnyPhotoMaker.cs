@@ -473,19 +473,12 @@ namespace FreeFunnyPhotoMaker
 
                         Rectangle _face = facesDetected[0].rect;
 
-                        Point center = new Point
-                        {
-                            X = (int)Math.Round((_face.X + _face.Width * 0.5) * 1.04),
-                            Y = (int)Math.Round((_face.Y + _face.Height * 0.5) * 1.04)
-                        };
-
                         // The crop side is the average of the face width and height, enlarged by
                         // 4%. For a 200x180 face: round(380 * 0.25 * 1.04) = 99, and size = 198.
                         int regionSize = (int)Math.Round((_face.Width + _face.Height) * 0.25 * 1.04);
                         int size = regionSize * 2;
                         maskImage = new Bitmap(size, size);
 
-                        Bitmap bmpImageBackground = new Bitmap(nextFrame.ToBitmap(), nextFrame.Size);
                         // The crop is anchored at the detected top-left corner, not at a centre,
                         // so it extends right and down from the face rectangle.
                         Rectangle destRect = new Rectangle(_face.X, _face.Y, size, size);
@@ -495,7 +488,6 @@ namespace FreeFunnyPhotoMaker
                         grDest.CompositingQuality = CompositingQuality.HighQuality;
                         grDest.DrawImage(mask, 0, 0, destRect, GraphicsUnit.Pixel);
                         grDest.Dispose();
-                        bmpImageBackground.Dispose();
                         // Scaling to exactly 100 pixels wide is what lets reSize recognise a
                         // detected face by its width.
                         using (Bitmap crop = maskImage)
@@ -632,11 +624,6 @@ namespace FreeFunnyPhotoMaker
 
                         Rectangle _face1 = facesDetected[0].rect;
 
-                        Point center = new Point
-                        {
-                            X = (int)Math.Round((_face1.X + _face1.Width * 0.5) * 1.04),
-                            Y = (int)Math.Round((_face1.Y + _face1.Height * 0.5) * 1.04)
-                        };
                         int regionSize = (int)Math.Round((_face1.Width + _face1.Height) * 0.25 * 1.04);
                         int size = regionSize * 2;
                      

@@ -40,8 +40,6 @@ namespace Emgu.CV
 
         public int Height => mat.Height;
 
-        public System.Drawing.Size Size => new System.Drawing.Size(Width, Height);
-
         public Image<TOtherColor, TOtherDepth> Convert<TOtherColor, TOtherDepth>() where TOtherColor : struct
         {
             if (typeof(TOtherColor) == typeof(Gray) && mat.Channels() == 3)
@@ -67,16 +65,6 @@ namespace Emgu.CV
         {
             Cv2.Rectangle(mat, new Rect(rect.X, rect.Y, rect.Width, rect.Height),
                 new Scalar(color.Blue, color.Green, color.Red), thickness);
-        }
-
-        public Bitmap ToBitmap()
-        {
-            Bitmap bitmap = new Bitmap(Width, Height, PixelFormat.Format24bppRgb);
-            BitmapData data = bitmap.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
-            using (Mat view = Mat.FromPixelData(Height, Width, MatType.CV_8UC3, data.Scan0, data.Stride))
-                mat.CopyTo(view);
-            bitmap.UnlockBits(data);
-            return bitmap;
         }
 
         public void Dispose()
