@@ -2,16 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using Emgu.CV;
-using Emgu.CV.CvEnum;
-using Emgu.CV.Structure;
-
-using Microsoft.Win32;
-using System.Security.AccessControl;
-using System.Security.Principal;
-
 using System.Drawing;
-using System.Drawing.Drawing2D;
 
 namespace FreeFunnyPhotoMaker
 {

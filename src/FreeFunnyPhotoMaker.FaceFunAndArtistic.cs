@@ -1,12 +1,7 @@
 using System;
 using System.Drawing;
-using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
-
-using Emgu.CV;
-using Emgu.CV.Structure;
-
 
 namespace FreeFunnyPhotoMaker
 {

@@ -2,11 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using Emgu.CV;
-using Emgu.CV.Structure;
-using Emgu.CV.CvEnum;
 
 namespace FreeFunnyPhotoMaker
 {

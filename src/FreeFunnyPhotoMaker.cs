@@ -3,16 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 
 using Emgu.CV;
-using Emgu.CV.CvEnum;
 using Emgu.CV.Structure;
 
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using System.Media;
 
 namespace FreeFunnyPhotoMaker
 {
