@@ -569,7 +569,7 @@ namespace FreeFunnyPhotoMaker
 
                 // When isValid is true, the first composite is shown and the result tab is
                 // selected. Otherwise the view stays on tab 0 and paint() runs instead.
-                if (isValid == true)
+                if (isValid)
                 {
                     ffpi1_Click(sender, e);
                     tabControl1.SelectedIndex = 1;

@@ -371,7 +371,6 @@ namespace FreeFunnyPhotoMaker
 
                 // The rectangle for marking the face by hand starts on the detected face. A
                 // cancelled dialog leaves everything as it was.
-                areaRect = new Rectangle();
                 areaRect = drawface(originalImage);
                 paint();
                 tabControl1.SelectedIndex = 1;
