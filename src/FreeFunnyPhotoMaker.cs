@@ -274,7 +274,7 @@ namespace FreeFunnyPhotoMaker
 
                     // Color.FromArgb with three values always writes an opaque pixel, so any
                     // transparency in the source is lost.
-                    _color_bitmap.SetPixel(x, y, Color.FromArgb((byte)red, (byte)green, (byte)blue));
+                    _color_bitmap.SetPixel(x, y, Color.FromArgb(red, green, blue));
                 }
             }
             return _color_bitmap;
