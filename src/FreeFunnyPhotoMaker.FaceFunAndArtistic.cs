@@ -28,7 +28,7 @@ namespace FreeFunnyPhotoMaker
                 // The template is scaled to 480x360 before drawing so that the fixed face offset
                 // of 175,85 lands in the intended spot. Changing this size means moving that
                 // offset too.
-                Bitmap img4_1 = new Bitmap(img4, 480, 360);
+                Bitmap template = new Bitmap(img4, 480, 360);
                 Image face_2 = reSize(Face, 45, 38);
                 Bitmap initialPic = new Bitmap(480, 360);
                 Graphics graph = Graphics.FromImage(initialPic);
@@ -36,7 +36,7 @@ namespace FreeFunnyPhotoMaker
                 // the template PNG is transparent. Swapping these two draws would hide the
                 // template's cut-out.
                 graph.DrawImage(face_2, 175, 85);
-                graph.DrawImage(img4_1, 0, 0);
+                graph.DrawImage(template, 0, 0);
                 Img = initialPic;
                 // LoadImage receives the same 480x360 size as the canvas, so the display matches
                 // the composited bitmap.
