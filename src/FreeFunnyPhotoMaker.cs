@@ -466,8 +466,6 @@ namespace FreeFunnyPhotoMaker
 
                     if (facesDetected.Count() > 0)
                     {
-                        nextFrame.Draw(facesDetected[0].rect, new Bgr(0.0, Double.MaxValue, 0.0), 3);
-
                         Rectangle _face = facesDetected[0].rect;
 
                         // The crop side is the average of the face width and height, enlarged by
@@ -617,8 +615,6 @@ namespace FreeFunnyPhotoMaker
                     grayframe.Dispose();
                     if (facesDetected.Count() > 0)
                     {
-                        nextFrame.Draw(facesDetected[0].rect, new Bgr(0.0, Double.MaxValue, 0.0), 3);
-
                         Rectangle _face1 = facesDetected[0].rect;
 
                         int regionSize = (int)Math.Round((_face1.Width + _face1.Height) * 0.25 * 1.04);

@@ -61,12 +61,6 @@ namespace Emgu.CV
             return Enumerable.Repeat(comps, mat.Channels()).ToArray();
         }
 
-        public void Draw(Rectangle rect, Bgr color, int thickness)
-        {
-            Cv2.Rectangle(mat, new Rect(rect.X, rect.Y, rect.Width, rect.Height),
-                new Scalar(color.Blue, color.Green, color.Red), thickness);
-        }
-
         public void Dispose()
         {
             mat.Dispose();

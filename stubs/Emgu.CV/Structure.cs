@@ -6,14 +6,6 @@ namespace Emgu.CV.Structure
 {
     public struct Bgr
     {
-        internal readonly double Blue, Green, Red;
-
-        public Bgr(double blue, double green, double red)
-        {
-            Blue = blue;
-            Green = green;
-            Red = red;
-        }
     }
 
     public struct Gray
